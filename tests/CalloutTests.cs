@@ -32,11 +32,6 @@ public class CalloutTests : IDisposable
 		return Activator.CreateInstance(typeof(commntcom_.commntcoment).Assembly.GetType("commntcom_." + name));
 	}
 
-	void AssertItemsInPlace(Hashtable given)
-	{
-		Assert.Same(given, items);
-	}
-
 	[Theory, MemberData(nameof(Classes))]
 	public void Construction_answers_true_and_keeps_the_context_table(string name)
 	{
@@ -57,7 +52,7 @@ public class CalloutTests : IDisposable
 		hooks.ResetControls_Start(ref items);
 		((IILBO)callout).ResetControls();
 		hooks.ResetControls_End(ref items);
-		AssertItemsInPlace(given);
+		Assert.Same(given, items);
 		Assert.Same(session, manager);
 		Assert.Same(callout, context);
 	}
@@ -94,7 +89,7 @@ public class CalloutTests : IDisposable
 		screen.SetDataItem(link, item, instance, value);
 		hooks.SetDataItem_End(ref link, ref item, ref instance, ref value, ref items);
 		Assert.Equal(new object[] { "Link", "Item", 3L, "Value" }, new object[] { link, item, instance, value });
-		AssertItemsInPlace(given);
+		Assert.Same(given, items);
 	}
 
 	[Theory, MemberData(nameof(Classes))]
@@ -172,7 +167,7 @@ public class CalloutTests : IDisposable
 		hooks.SetContextValue_End(ref contextName, ref value, ref items);
 		Assert.Equal("Context", contextName);
 		Assert.Same(givenValue, value);
-		AssertItemsInPlace(given);
+		Assert.Same(given, items);
 	}
 
 	[Theory, MemberData(nameof(Classes))]
