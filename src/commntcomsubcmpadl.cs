@@ -1002,8 +1002,7 @@ namespace commntcom_
         }
 
         /// <summary>
-        /// This stage posts the label and code used by PreProcess1. A message from here reads as
-        /// PreProcess1 with code ILBO0011.
+        /// Like the other PreProcess2 stages, this posts the PreProcess2 label with code ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
@@ -1015,7 +1014,7 @@ namespace commntcom_
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : PreProcess1()", "ILBO0011", exx.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : PreProcess2()", "ILBO0012", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -1067,8 +1066,7 @@ namespace commntcom_
             }
         }
         /// <summary>
-        /// Like PreProcess2_After_ExecuteService, this posts the PreProcess1 label with code
-        /// ILBO0011.
+        /// Like the other PreProcess3 stages, this posts the PreProcess3 label with code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(
             ref System.Collections.Hashtable htContextItems)
@@ -1081,7 +1079,7 @@ namespace commntcom_
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : PreProcess1()", "ILBO0011", exx.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : PreProcess3()", "ILBO0013", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
