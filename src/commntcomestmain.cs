@@ -18,11 +18,11 @@ namespace commntcom_
 			{
 					// A null control tells the caller this hook supplies no override for
 					// sControlID. Custom code returns a control here only for the IDs it handles.
-					return (IControl)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetControl(" + "sControlID = " + @"""" + sControlID + "\")", "ILBO0004", exx.Message);
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -37,7 +37,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -50,7 +50,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : SetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = " + @"""" + sValue + "\")", "ILBO0007", exx.Message);
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -66,7 +66,7 @@ namespace commntcom_
 				// Building this message reads nodeScreenInfo.OuterXml. If nodeScreenInfo is null,
 				// that read throws a NullReferenceException inside the catch, so no message is
 				// recorded and the new exception replaces the original one.
-				FillMessageObject("ep_ui_prf : UpdateScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo =" + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -75,11 +75,11 @@ namespace commntcom_
 
 			try
 			{
-					return (IGlobalVariable)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetVariable(" + "sVariable = " + @"""" + sVariable + "\")", "ILBO0008", exx.Message);
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -98,7 +98,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : PerformTask(" + "sControlID = " + @"""" + sControlID + "\",  sEventName = " + @"""" + sEventName + "\", sEventDetails = " + @"""" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -113,7 +113,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItemInstances(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\")", "ILBO0006", exx.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -180,7 +180,7 @@ namespace commntcom_
 			{
 				// As in UpdateScreenData, a null nodeScreenInfo makes this message construction
 				// throw. That exception replaces the error being reported.
-				FillMessageObject("ep_ui_prf : GetScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -193,7 +193,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetTaskData(" + "sTabName = " + @"""" + sTabName + "\", sTaskName = " + @"""" + sTaskName + "\",  nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -206,7 +206,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetDisplayURL(" + "sTabName = " + @"""" + sTabName + "\")", "ILBO0018", exx.Message);
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -221,7 +221,7 @@ namespace commntcom_
 			{
 				// Concatenating sContextValue calls its ToString, and a null value contributes an
 				// empty string, so the text stays readable for a null context value.
-				FillMessageObject("ep_ui_prf : SetContextValue(" + "sContextName = " + @"""" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				// Each catch passes the original exception as the inner exception of the new one,
 				// so its stack trace survives the rethrow. The outer message repeats the same
 				// text.
@@ -239,7 +239,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetContextValue(" + "sContextName = " + @"""" + sContextName + "\")", "ILBO0014", exx.Message);
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -465,11 +465,11 @@ namespace commntcom_
 
 			try
 			{
-					return (IControl)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetControl(" + "sControlID = " + @"""" + sControlID + "\")", "ILBO0004", exx.Message);
+				FillMessageObject("commntcomestmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -479,11 +479,11 @@ namespace commntcom_
 
 			try
 			{
-					return (IControl)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetControl(" + "sControlID = " + @"""" + sControlID + "\")", "ILBO0004", exx.Message);
+				FillMessageObject("commntcomestmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -493,11 +493,11 @@ namespace commntcom_
 
 			try
 			{
-					return (IControl)null;
+					return null;
 			}
 			catch (Exception exx1)
 			{
-				FillMessageObject("commntcomestmain : GetControl(" + "sControlID = " + @"""" + sControlID + "\")", "ILBO0004", exx1.Message);
+				FillMessageObject("commntcomestmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
 		}
@@ -515,7 +515,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+				FillMessageObject("commntcomestmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -529,7 +529,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+				FillMessageObject("commntcomestmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -543,7 +543,7 @@ namespace commntcom_
 			}
 			catch (Exception exx1)
 			{
-				FillMessageObject("commntcomestmain : GetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
+				FillMessageObject("commntcomestmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
 		}
@@ -561,7 +561,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetDataItemInstances(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\")", "ILBO0006", exx.Message);
+				FillMessageObject("commntcomestmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -575,7 +575,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetDataItemInstances(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\")", "ILBO0006", exx.Message);
+				FillMessageObject("commntcomestmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -589,7 +589,7 @@ namespace commntcom_
 			}
 			catch (Exception exx1)
 			{
-				FillMessageObject("commntcomestmain : GetDataItemInstances(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\")", "ILBO0006", exx1.Message);
+				FillMessageObject("commntcomestmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx1.Message);
 				throw new Exception(exx1.Message, exx1);
 			}
 		}
@@ -603,7 +603,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : SetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = " + @"""" + sValue + "\")", "ILBO0007", exx.Message);
+				FillMessageObject("commntcomestmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -617,7 +617,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : SetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = " + @"""" + sValue + "\")", "ILBO0007", exx.Message);
+				FillMessageObject("commntcomestmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -631,7 +631,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : SetDataItem(" + "sLinkID = " + @"""" + sLinkID + "\", sDataItemName = " + @"""" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = " + @"""" + sValue + "\")", "ILBO0007", exx.Message);
+				FillMessageObject("commntcomestmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -645,11 +645,11 @@ namespace commntcom_
 
 			try
 			{
-					return (IGlobalVariable)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetVariable(" + "sVariable = " + @"""" + sVariable + "\")", "ILBO0008", exx.Message);
+				FillMessageObject("commntcomestmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 					throw new Exception(exx.Message, exx);
 			}
 		}
@@ -667,7 +667,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : PerformTask(" + "sControlID = " + @"""" + sControlID + "\",  sEventName = " + @"""" + sEventName + "\", sEventDetails = " + @"""" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				FillMessageObject("commntcomestmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				// Unlike the other hooks, the PerformTask stage hooks swallow the exception and
 				// return false instead of rethrowing. The caller then sees only the false result,
 				// and the error text is available only through the session message list.
@@ -685,7 +685,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : PerformTask(" + "sControlID = " + @"""" + sControlID + "\",  sEventName = " + @"""" + sEventName + "\", sEventDetails = " + @"""" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				FillMessageObject("commntcomestmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -700,7 +700,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : PerformTask(" + "sControlID = " + @"""" + sControlID + "\",  sEventName = " + @"""" + sEventName + "\", sEventDetails = " + @"""" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				FillMessageObject("commntcomestmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -719,7 +719,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : PerformTask(" + "sControlID = " + @"""" + sControlID + "\",  sEventName = " + @"""" + sEventName + "\", sEventDetails = " + @"""" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				FillMessageObject("commntcomestmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -734,7 +734,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : PerformTask(" + "sControlID = " + @"""" + sControlID + "\",  sEventName = " + @"""" + sEventName + "\", sEventDetails = " + @"""" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				FillMessageObject("commntcomestmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -749,7 +749,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : PerformTask(" + "sControlID = " + @"""" + sControlID + "\",  sEventName = " + @"""" + sEventName + "\", sEventDetails = " + @"""" + sEventDetails + "\")", "ILBO0009", exx.Message);
+				FillMessageObject("commntcomestmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -763,7 +763,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : UpdateScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo =" + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+				FillMessageObject("commntcomestmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -781,7 +781,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : UpdateScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo =" + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+				FillMessageObject("commntcomestmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -795,7 +795,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : UpdateScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo =" + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+				FillMessageObject("commntcomestmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -809,7 +809,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : UpdateScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo =" + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+				FillMessageObject("commntcomestmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -980,11 +980,11 @@ namespace commntcom_
 			{
 					// Unlike GetContextValue, the stage hooks return null rather than true,
 					// meaning no value is supplied.
-					return (object)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetContextValue(" + "sContextName = " + @"""" + sContextName + "\")", "ILBO0014", exx.Message);
+				FillMessageObject("commntcomestmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -994,11 +994,11 @@ namespace commntcom_
 
 			try
 			{
-					return (object)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetContextValue(" + "sContextName = " + @"""" + sContextName + "\")", "ILBO0014", exx.Message);
+				FillMessageObject("commntcomestmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1008,11 +1008,11 @@ namespace commntcom_
 
 			try
 			{
-					return (object)null;
+					return null;
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetContextValue(" + "sContextName = " + @"""" + sContextName + "\")", "ILBO0014", exx.Message);
+				FillMessageObject("commntcomestmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1026,7 +1026,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : SetContextValue(" + "sContextName = " + @"""" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+				FillMessageObject("commntcomestmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1041,7 +1041,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : SetContextValue(" + "sContextName = " + @"""" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+				FillMessageObject("commntcomestmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1055,7 +1055,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : SetContextValue(" + "sContextName = " + @"""" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+				FillMessageObject("commntcomestmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1069,7 +1069,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+				FillMessageObject("commntcomestmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1084,7 +1084,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+				FillMessageObject("commntcomestmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1098,7 +1098,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetScreenData(" + "sTabName = " + @"""" + sTabName + "\", nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+				FillMessageObject("commntcomestmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1116,7 +1116,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetTaskData(" + "sTabName = " + @"""" + sTabName + "\", sTaskName = " + @"""" + sTaskName + "\",  nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+				FillMessageObject("commntcomestmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1130,7 +1130,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetTaskData(" + "sTabName = " + @"""" + sTabName + "\", sTaskName = " + @"""" + sTaskName + "\",  nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+				FillMessageObject("commntcomestmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1144,7 +1144,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetTaskData(" + "sTabName = " + @"""" + sTabName + "\", sTaskName = " + @"""" + sTaskName + "\",  nodeScreenInfo = " + @"""" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+				FillMessageObject("commntcomestmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1158,7 +1158,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetDisplayURL(" + "sTabName = " + @"""" + sTabName + "\")", "ILBO0018", exx.Message);
+				FillMessageObject("commntcomestmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1172,7 +1172,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetDisplayURL(" + "sTabName = " + @"""" + sTabName + "\")", "ILBO0018", exx.Message);
+				FillMessageObject("commntcomestmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1186,7 +1186,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : GetDisplayURL(" + "sTabName = " + @"""" + sTabName + "\")", "ILBO0018", exx.Message);
+				FillMessageObject("commntcomestmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1203,7 +1203,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : ExecuteService(" + "sServiceName = " + @"""" + sServiceName + "\")", "ILBO0019", exx.Message);
+				FillMessageObject("commntcomestmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1217,7 +1217,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : ExecuteService(" + "sServiceName = " + @"""" + sServiceName + "\")", "ILBO0019", exx.Message);
+				FillMessageObject("commntcomestmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1231,7 +1231,7 @@ namespace commntcom_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("commntcomestmain : ExecuteService(" + "sServiceName = " + @"""" + sServiceName + "\")", "ILBO0019", exx.Message);
+				FillMessageObject("commntcomestmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
