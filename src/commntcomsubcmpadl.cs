@@ -21,12 +21,10 @@ namespace commntcom_
     {
         public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
-            Ramco.VW.RT.Web.Controls.IControl objIControl = null;
-        
             try 
 		    {                                       
                 // null means this hook supplies no control for sControlID.
-                return objIControl; 
+                return null;
             }                                                 
             catch(Exception exx) 
 		    {
@@ -40,16 +38,14 @@ namespace commntcom_
 
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {          
-            // An empty string is the "no value" answer for any link, item or instance.
-            string sResult = "";
-        
             try 
 		    {           
-                return sResult; 
+                // An empty string is the "no value" answer for any link, item or instance.
+                return "";
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", exx.Message);                 
+            	FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -66,7 +62,7 @@ namespace commntcom_
 		    {
             	// sValue is copied into the message as is, so whatever the user entered is shown
             	// back in the message list.
-            	FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
+            	FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -127,13 +123,11 @@ namespace commntcom_
         
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {          
-            // One instance is the neutral count, so a caller that loops over instances still
-            // visits exactly one.
-            long nResult = 1;
-        
             try 
 		    {           
-                return nResult; 
+                // One instance is the neutral count, so a caller that loops over instances still
+                // visits exactly one.
+                return 1;
             }                                                 
             catch(Exception exx) 
 		    {
@@ -239,12 +233,10 @@ namespace commntcom_
 
         public string GetDisplayURL(string sTabName)
         {
-            // An empty URL means this hook names no display page for sTabName.
-            string sURL = "";
-            
             try 
 		    {  
-                return sURL;
+                // An empty URL means this hook names no display page for sTabName.
+                return "";
             }                                                 
             catch(Exception exx) 
 		    {
@@ -551,17 +543,15 @@ namespace commntcom_
             ref string sLinkID, ref string sDataItemName, 
             ref long nInstance, ref System.Collections.Hashtable htContextItems)
         {          
-            // "" is returned for every sLinkID, sDataItemName and nInstance, including
-            // out-of-range instance numbers.
-            string sResult = "";
-        
             try 
 		    {           
-                return sResult; 
+                // "" is returned for every sLinkID, sDataItemName and nInstance, including
+                // out-of-range instance numbers.
+                return "";
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", exx.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -569,15 +559,13 @@ namespace commntcom_
             ref string sLinkID, ref string sDataItemName, 
             ref long nInstance, ref System.Collections.Hashtable htContextItems)
         {          
-            string sResult = "";
-        
             try 
 		    {           
-                return sResult; 
+                return "";
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", exx.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -588,15 +576,13 @@ namespace commntcom_
             ref string sLinkID, ref string sDataItemName, 
             ref long nInstance, ref System.Collections.Hashtable htContextItems, ref Exception exx)
         {          
-            string sResult = "";
-        
             try 
 		    {           
-                return sResult; 
+                return "";
             }                                                 
             catch(Exception exc) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", exc.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);                 
                 throw new Exception(exc.Message, exc);               
             }
         }
@@ -605,13 +591,11 @@ namespace commntcom_
             ref string sLinkID, ref string sDataItemName, 
             ref System.Collections.Hashtable htContextItems)
         {          
-            // The default count is 1 rather than 0, which keeps the single-row case of the caller
-            // working.
-            long nResult = 1;
-        
             try 
 		    {           
-                return nResult; 
+                // The default count is 1 rather than 0, which keeps the single-row case of the caller
+                // working.
+                return 1;
             }                                                 
             catch(Exception exx) 
 		    {
@@ -623,11 +607,9 @@ namespace commntcom_
             ref string sLinkID, ref string sDataItemName, 
             ref System.Collections.Hashtable htContextItems)
         {          
-            long nResult = 1;
-        
             try 
 		    {           
-                return nResult; 
+                return 1;
             }                                                 
             catch(Exception exx) 
 		    {
@@ -639,13 +621,11 @@ namespace commntcom_
             ref string sLinkID, ref string sDataItemName, 
             ref System.Collections.Hashtable htContextItems, ref Exception exx)
         {          
-            // The error hook also reports one instance, so the count stays consistent with the
-            // _Start and _End hooks.
-            long nResult = 1;
-        
             try 
 		    {           
-                return nResult; 
+                // The error hook also reports one instance, so the count stays consistent with the
+                // _Start and _End hooks.
+                return 1;
             }                                                 
             catch(Exception exc) 
 		    {
@@ -665,7 +645,7 @@ namespace commntcom_
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -681,7 +661,7 @@ namespace commntcom_
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -701,7 +681,7 @@ namespace commntcom_
             }                                                 
             catch(Exception exx) 
 		    {
-            	FillMessageObject("commntcomsubcmpadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
+            	FillMessageObject("commntcomsubcmpadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);                 
                 throw new Exception(exx.Message, exx);               
             }
         }
@@ -1316,12 +1296,10 @@ namespace commntcom_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            // "" is returned for every tab name.
-            string sURL = "";
-            
             try 
 		    {  
-                return sURL;
+                // "" is returned for every tab name.
+                return "";
             }                                                 
             catch(Exception exx) 
 		    {
@@ -1332,11 +1310,9 @@ namespace commntcom_
         }
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sURL = "";
-            
             try 
 		    {  
-                return sURL;
+                return "";
             }                                                 
             catch(Exception exx) 
 		    {
@@ -1347,11 +1323,9 @@ namespace commntcom_
         }
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string sURL = "";
-            
             try 
 		    {  
-                return sURL;
+                return "";
             }                                                 
             catch(Exception exx) 
 		    {
@@ -1424,9 +1398,9 @@ namespace commntcom_
                 // an ISessionManager, because the cast fails.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage msg = ISManager.GetMessageObject();
-                msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, Convert.ToString(5));
+                msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception exx)
+            catch (Exception)
             {                
             }
 
