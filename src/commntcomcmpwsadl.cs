@@ -453,8 +453,6 @@ namespace commntcom_
 		/// <ReturnValue>true for success, false for failure</ReturnValue>
         public bool Constructor_Start(ref Hashtable htContextItems)
         { 
-            // Starts as success. Only a thrown exception prevents this value from being returned.
-            bool lb_ret = true;
             try
             {
             }
@@ -464,7 +462,7 @@ namespace commntcom_
                 // here leaves no session message from this class.
                 throw new Exception(excp.Message, excp);
             }
-            return lb_ret;
+            return true;
         }
         /// <summary>
         /// This method is called when a constructor is called. It also fills default information about the
@@ -480,7 +478,6 @@ namespace commntcom_
         /// <ReturnValue>true for success, false for failure</ReturnValue>
         public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
         {
-            bool lb_ret = true;
             try
             {
             }
@@ -489,7 +486,7 @@ namespace commntcom_
                 // Rethrows without recording a session message, like Constructor_Start.
                 throw new Exception(excp.Message, excp);
             }
-            return lb_ret;
+            return true;
         }
         /// <summary>
         /// This method is called when a constructor is called. It also fills default information about the
@@ -505,7 +502,6 @@ namespace commntcom_
         /// <ReturnValue>true for success, false for failure</ReturnValue>
         public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
         {
-            bool lb_ret = true;
             try
             {
             }
@@ -514,7 +510,7 @@ namespace commntcom_
                 // Rethrows without recording a session message, like Constructor_Start.
                 throw new Exception(excp.Message, excp);
             }
-            return lb_ret;
+            return true;
         }
         /// <summary>
         /// This method is called when a constructor is called. It also fills default information about the
@@ -530,7 +526,6 @@ namespace commntcom_
         /// <ReturnValue>true for success, false for failure</ReturnValue>
         public bool Constructor_End(ref Hashtable htContextItems)
         {
-            bool lb_ret = true;
             try
             {
             }
@@ -539,7 +534,7 @@ namespace commntcom_
                 // Rethrows without recording a session message, like Constructor_Start.
                 throw new Exception(excp.Message, excp);
             }
-            return lb_ret;
+            return true;
         }
         /// <summary>
         /// This method will be called before the execution of the function "InitializeControls". Use this method to
